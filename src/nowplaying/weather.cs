@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -44,7 +45,7 @@ namespace nowplaying
                 Encoding utf8 = Encoding.UTF8;
                 using (WebClient wc = new WebClient())
                 {
-                    string Url = $"https://api.openweathermap.org/data/2.5/weather?q={city}&appid={_drabeDex.Properties.Resources.weatherapi}&units=metric&lang=pl";
+                    string Url = $"{ConfigurationManager.AppSettings["weatherurl"]}?q={city}&appid={_drabeDex.Properties.Resources.weatherapi}&units=metric&lang=pl";
                     var json = wc.DownloadString(Url);
                     var Info = JsonConvert.DeserializeObject<WeatherInfo.root>(json);
                     byte[] wCityb = Encoding.Default.GetBytes(Info.name.ToString());
