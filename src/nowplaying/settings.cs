@@ -24,10 +24,11 @@ namespace nowplaying
 
         /// <summary>
         /// Overwrites the city file, then refreshes the main screen's weather. The drabeDex folder
-        /// in Documents must already exist, because CreateText does not create it.
+        /// in Documents is created first, because CreateText does not create it.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "/drabeDex");
             StreamWriter city = File.CreateText(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "/drabeDex/city.4d");
             city.WriteLine(textBox1.Text);
             mi.scr2.weather1.GetWeather(textBox1.Text);
@@ -36,13 +37,13 @@ namespace nowplaying
 
         public void Menadzerobrazkow()
         {
+            // Cleared so that repeated calls do not add duplicate thumbnails or error labels.
+            flowLayoutPanel1.Controls.Clear();
             try
             {
                 // This throws if the folder is missing. Every file is listed, whatever its
                 // extension.
                 var pliki = Directory.GetFiles(cur);
-                // Cleared so that repeated calls do not add duplicate thumbnails.
-                flowLayoutPanel1.Controls.Clear();
                 for (int i = 0; i < pliki.Length; i++)
                 {
                     PictureBox pb = new PictureBox();
@@ -74,8 +75,7 @@ namespace nowplaying
             }
             catch
             {
-                // If GetFiles fails, Clear has not run yet, so the old thumbnails stay and this
-                // label is appended.
+                // If GetFiles fails, the panel is already cleared, so this label is all it shows.
                 flowLayoutPanel1.Controls.Add(new Label { Text = "BŁĄD MENADŻERA TREŚCI" });
             }
         }
