@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -22,11 +23,12 @@ namespace drabeDex.Tests
 
         public StandIn()
         {
+            int port = new Uri(ConfigurationManager.AppSettings["weatherurl"]).Port;
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/weather_service.py"));
-            service = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" 18085") { UseShellExecute = false });
+            service = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port) { UseShellExecute = false });
             for (int i = 0; i < 50; i++)
             {
-                try { new TcpClient("127.0.0.1", 18085).Close(); return; }
+                try { new TcpClient("127.0.0.1", port).Close(); return; }
                 catch (SocketException) { Thread.Sleep(100); }
             }
         }
