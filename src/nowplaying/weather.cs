@@ -48,10 +48,10 @@ namespace nowplaying
                     string Url = $"{ConfigurationManager.AppSettings["weatherurl"]}?q={city}&appid={_drabeDex.Properties.Resources.weatherapi}&units=metric&lang=pl";
                     var json = wc.DownloadString(Url);
                     var Info = JsonConvert.DeserializeObject<WeatherInfo.root>(json);
-                    byte[] wCityb = Encoding.Default.GetBytes(Info.name.ToString());
-                    byte[] wDescb = Encoding.Default.GetBytes(Info.weather[0].description.ToString());
-                    byte[] wLon = Encoding.Default.GetBytes(Info.coord.lon.ToString());
-                    byte[] wLat = Encoding.Default.GetBytes(Info.coord.lat.ToString());
+                    byte[] wCityb = Encoding.Default.GetBytes(Info.name);
+                    byte[] wDescb = Encoding.Default.GetBytes(Info.weather[0].description);
+                    byte[] wLon = Encoding.Default.GetBytes(Info.coord.lon);
+                    byte[] wLat = Encoding.Default.GetBytes(Info.coord.lat);
                     // The int cast truncates toward zero: 2.7 becomes 2 and -2.7 becomes -2.
                     string wFeel = "Odczuwalna: " + (int)Info.main.feels_like + "°C";
                     string wHumidity = "Wilgotność: " + Info.main.humidity + "%";
