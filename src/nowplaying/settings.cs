@@ -51,7 +51,7 @@ namespace nowplaying
                     // ImageLocation.
                     pb.Name = Path.GetFileName(pliki[i]);
                     pb.ImageLocation = pliki[i];
-                    pb.Click += new EventHandler((sender, e) =>
+                    pb.Click += (sender, e) =>
                     {
                         string PicName = pb.Name;
                         if (MessageBox.Show("Czy na pewno chcesz usunąć " + PicName + "?", "Usuń obrazek ze slidera", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3) == DialogResult.Yes)
@@ -67,7 +67,7 @@ namespace nowplaying
                             // Rebuilds even when deletion fails, so the panel matches the folder.
                             Menadzerobrazkow();
                         }
-                    });
+                    };
                     pb.SizeMode = PictureBoxSizeMode.Zoom;
                     pb.Width = 150;
                     flowLayoutPanel1.Controls.Add(pb);
