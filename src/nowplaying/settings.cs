@@ -53,8 +53,7 @@ namespace nowplaying
                     pb.ImageLocation = pliki[i];
                     pb.Click += (sender, e) =>
                     {
-                        string PicName = pb.Name;
-                        if (MessageBox.Show("Czy na pewno chcesz usunąć " + PicName + "?", "Usuń obrazek ze slidera", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3) == DialogResult.Yes)
+                        if (MessageBox.Show("Czy na pewno chcesz usunąć " + pb.Name + "?", "Usuń obrazek ze slidera", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3) == DialogResult.Yes)
                         {
                             try
                             {
@@ -62,7 +61,7 @@ namespace nowplaying
                             }
                             catch
                             {
-                                MessageBox.Show("Nie udało się skasować pliku " + PicName + ". Prawdopodobnie plik w użyciu. Spróbuj ponownie za parę sekund.", "Błąd usuwania pliku", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show("Nie udało się skasować pliku " + pb.Name + ". Prawdopodobnie plik w użyciu. Spróbuj ponownie za parę sekund.", "Błąd usuwania pliku", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             // Rebuilds even when deletion fails, so the panel matches the folder.
                             Menadzerobrazkow();

@@ -42,7 +42,6 @@ namespace nowplaying
         {
             try
             {
-                Encoding utf8 = Encoding.UTF8;
                 using (WebClient wc = new WebClient())
                 {
                     string Url = $"{ConfigurationManager.AppSettings["weatherurl"]}?q={city}&appid={_drabeDex.Properties.Resources.weatherapi}&units=metric&lang=pl";
@@ -57,8 +56,8 @@ namespace nowplaying
                     string wHumidity = "Wilgotność: " + Info.main.humidity + "%";
                     // Icon URL is the resource prefix, the icon code, then "@2x.png".
                     weathericon.ImageLocation = _drabeDex.Properties.Resources.weathericonurl + Info.weather[0].icon + "@2x.png";
-                    wCity.Text = utf8.GetString(wCityb);
-                    wDesc.Text = utf8.GetString(wDescb);
+                    wCity.Text = Encoding.UTF8.GetString(wCityb);
+                    wDesc.Text = Encoding.UTF8.GetString(wDescb);
                     wtemp.Text = (int)Info.main.temp + "°C";
                     wfeel.Text = wFeel;
                     whumidity.Text = wHumidity;
